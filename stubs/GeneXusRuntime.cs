@@ -12,42 +12,7 @@ namespace GeneXus.Mail { }
 namespace GeneXus.Web.Security { }
 namespace GeneXus.Http.Server { }
 namespace GeneXus.Http.Client { }
-namespace GeneXus.Application
-{
-   /// <summary>One control property sent with AssignProp, as the Ajax response would carry it.</summary>
-   public class AssignedProperty
-   {
-      public string Control ;
-      public string Property ;
-      public string Value ;
-      public bool ToPage ;
-   }
-
-   public class MessageList
-   {
-      public int DisplayMode ;
-   }
-
-   /// <summary>The page's context, shared by every component on the page.</summary>
-   public class GxContext
-   {
-      public string Theme ;
-      public bool SpaRequest ;
-      public bool JsOutputEnabled = true ;
-      public MessageList GX_msglist = new MessageList() ;
-      public List<AssignedProperty> AssignedProperties = new List<AssignedProperty>() ;
-
-      public void SetDefaultTheme( string theme )
-      {
-         Theme = theme ;
-      }
-
-      public bool isSpaRequest( )
-      {
-         return SpaRequest ;
-      }
-   }
-}
+namespace GeneXus.Application { }
 namespace GeneXus.Utils
 {
    public class StringUtil
@@ -96,13 +61,65 @@ namespace GeneXus.WebControls
 }
 namespace GeneXus.Http
 {
-   using GeneXus.Application;
+   /// <summary>One control property sent with AssignProp, as the Ajax response would carry it.</summary>
+   public class AssignedProperty
+   {
+      public string Control ;
+      public string Property ;
+      public string Value ;
+      public bool ToPage ;
+   }
+
+   public class MessageList
+   {
+      public int DisplayMode ;
+   }
+
+   /// <summary>The page's context, shared by every component on the page.</summary>
+   public class GxContext
+   {
+      public string Theme ;
+      public bool SpaRequest ;
+      public bool JsOutputEnabled = true ;
+      public MessageList GX_msglist = new MessageList() ;
+      public List<AssignedProperty> AssignedProperties = new List<AssignedProperty>() ;
+
+      public void SetDefaultTheme( string theme )
+      {
+         Theme = theme ;
+      }
+
+      public bool isSpaRequest( )
+      {
+         return SpaRequest ;
+      }
+   }
 
    public class GXWebComponent
    {
       protected GxContext context ;
       /// <summary>Each Ajax event's declaration, its parts joined in the order they were set.</summary>
       public Dictionary<string, string> EventMetadata = new Dictionary<string, string>() ;
+
+      /// <summary>What the page calls first on a component it embeds.</summary>
+      public void ComponentInit( )
+      {
+         createObjects( ) ;
+         initialize( ) ;
+      }
+
+      protected virtual void createObjects( )
+      {
+      }
+
+      public virtual void initialize( )
+      {
+      }
+
+      /// <summary>What the page calls to embed the component, its prefixes first in obj.</summary>
+      public virtual void componentprepare( object[] obj )
+      {
+      }
 
       public virtual void InitializeDynEvents( )
       {

@@ -10,14 +10,13 @@ public class EventDeclarationTests
    // Each event's two declarations, joined, must read as one object; the handler of each, by event.
    static Dictionary<string, string> Handlers( GXWebComponent component )
    {
-      component.InitializeDynEvents( ) ;
       return component.EventMetadata.ToDictionary( e => e.Key, e => (string)JObject.Parse( e.Value )["handler"] ) ;
    }
 
    [Fact]
    public void EvresultwcDeclaresItsAjaxEventsAndAnswersAjax( )
    {
-      var component = new evresultwc( ) ;
+      var component = Page.Embed( new GxContext( ), "" ) ;
       var expected = new Dictionary<string, string> {
          {"REFRESH", "Refresh"}, {"'PUBLICAREVALUACIONESFILTRO'", "E11772"}, {"'NOPUBLICAREVALUACIONESFILTRO'", "E12772"},
          {"'PUBLICAREVALUACION'", "E25772"}, {"'BORRAFILTROS'", "E13772"}, {"'SELEVOFUNID'", "E14772"},
@@ -48,6 +47,8 @@ public class EventDeclarationTests
          {"GRIDEVRESULT_NEXTPAGE", "subgridevresult_nextpage"}, {"GRIDEVRESULT_LASTPAGE", "subgridevresult_lastpage"},
          {"VALIDV_EVFECINI", "Validv_Evfecini"}, {"VALID_EVOFUNID", "Valid_Evofunid"}, {"VALID_EVRFUNID", "Valid_Evrfunid"},
          {"VALID_EVCFUNID", "Valid_Evcfunid"}, {"VALID_EVOCARID", "Valid_Evocarid"}, {"NULL", "Valid_Evofunacte"} } ;
-      Assert.Equal( expected.OrderBy( e => e.Key ), Handlers( new evresultobjwc( ) ).OrderBy( e => e.Key ) ) ;
+      var component = new evresultobjwc( ) ;
+      component.InitializeDynEvents( ) ;
+      Assert.Equal( expected.OrderBy( e => e.Key ), Handlers( component ).OrderBy( e => e.Key ) ) ;
    }
 }

@@ -339,6 +339,44 @@ namespace GeneXus.Programs {
          return "Warn";
       }
 
+      public evresultwc( GxContext context )
+      {
+         this.context = context;
+      }
+
+      protected override void createObjects( )
+      {
+         cmbavEstado = new GXCombobox();
+         cmbavEvocaridfiltro = new GXCombobox();
+         cmbavOrden = new GXCombobox();
+         cmbavObsevaluado = new GXCombobox();
+         cmbavPostulados = new GXCombobox();
+         chkEvFunPubli = new GXCheckbox();
+         chkEvPostulad = new GXCheckbox();
+         cmbEvOFunActE = new GXCombobox();
+         chkEvFeedback = new GXCheckbox();
+         cmbavEvmetodo = new GXCombobox();
+      }
+
+      public override void initialize( )
+      {
+         sPrefix = "";
+         GXCCtl = "";
+         sGXsfl_92_idx = "0001";
+         Form = new GXWebForm();
+      }
+
+      /// <summary>
+      /// The page embeds the component here: obj holds its component prefix, then its subfile
+      /// prefix. The defaults are set before the controls, so the ids they send carry the prefix.
+      /// </summary>
+      public override void componentprepare( object[] obj )
+      {
+         sPrefix = (string)obj[0] + (string)obj[1];
+         initialize_properties( ) ;
+         init_web_controls( ) ;
+      }
+
       private string sGXsfl_92_idx ;
       private string GXCCtl ;
       private string sPrefix ;
