@@ -28,8 +28,9 @@ static class Program
          }
          foreach ( var field in typeof( evresultwc ).GetFields( BindingFlags.NonPublic | BindingFlags.Instance ) )
          {
-            var combo = field.GetValue( component ) as GXCombobox ;
-            var check = field.GetValue( component ) as GXCheckbox ;
+            var control = field.GetValue( component ) ;
+            var combo = control as GXCombobox ;
+            var check = control as GXCheckbox ;
             if ( combo != null )
             {
                Console.WriteLine( "  combobox " + combo.Name + ": " + string.Join( ", ", combo.Items.Select( i => "\"" + i.Key + "\" " + i.Value ) ) ) ;
