@@ -33,11 +33,6 @@ namespace GeneXus.WebControls
       /// <summary>Value and text of each option, in the order added.</summary>
       public List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>() ;
 
-      public int ItemCount
-      {
-         get { return Items.Count ; }
-      }
-
       /// <summary>The third argument, 0 in every call here, is not used by this stand-in.</summary>
       public void addItem( string value, string text, int unused )
       {

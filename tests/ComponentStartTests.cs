@@ -23,7 +23,7 @@ public class ComponentStartTests
       Assert.Equal( new[] { "S", "N", "" }, Page.Control<GXCombobox>( component, "cmbavObsevaluado" ).Items.Select( i => i.Key ) ) ;
       var cargo = Page.Control<GXCombobox>( component, "cmbavEvocaridfiltro" ) ;
       Assert.Equal( "vEVOCARIDFILTRO", cargo.Name ) ;
-      Assert.Equal( 0, cargo.ItemCount ) ;
+      Assert.Empty( cargo.Items ) ;
 
       var publish = Page.Control<GXCheckbox>( component, "chkEvFunPubli" ) ;
       var postulated = Page.Control<GXCheckbox>( component, "chkEvPostulad" ) ;

@@ -22,15 +22,9 @@ namespace GeneXus.Programs {
          cmbavEstado.addItem("1", "Sin evaluar", 0);
          cmbavEstado.addItem("2", "Evaluación incompleta", 0);
          cmbavEstado.addItem("3", "Evaluados", 0);
-         if ( cmbavEstado.ItemCount > 0 )
-         {
-         }
+         // This combo gets no options here, so it stays empty until it is filled somewhere else.
          cmbavEvocaridfiltro.Name = "vEVOCARIDFILTRO";
          cmbavEvocaridfiltro.WebTags = "";
-         // This combo gets no options here, so it stays empty until it is filled somewhere else.
-         if ( cmbavEvocaridfiltro.ItemCount > 0 )
-         {
-         }
          cmbavOrden.Name = "vORDEN";
          cmbavOrden.WebTags = "";
          cmbavOrden.addItem("1", "Evaluador", 0);
@@ -38,25 +32,16 @@ namespace GeneXus.Programs {
          cmbavOrden.addItem("3", "Calificación creciente", 0);
          cmbavOrden.addItem("4", "Calificación decreciente", 0);
          cmbavOrden.addItem("5", "Cargo", 0);
-         if ( cmbavOrden.ItemCount > 0 )
-         {
-         }
          cmbavObsevaluado.Name = "vOBSEVALUADO";
          cmbavObsevaluado.WebTags = "";
          cmbavObsevaluado.addItem("S", "Si", 0);
          cmbavObsevaluado.addItem("N", "No", 0);
          cmbavObsevaluado.addItem("", "Todos", 0);
-         if ( cmbavObsevaluado.ItemCount > 0 )
-         {
-         }
          cmbavPostulados.Name = "vPOSTULADOS";
          cmbavPostulados.WebTags = "";
          cmbavPostulados.addItem("P", "Postulado", 0);
          cmbavPostulados.addItem("N", "No postulado", 0);
          cmbavPostulados.addItem("", "Todos", 0);
-         if ( cmbavPostulados.ItemCount > 0 )
-         {
-         }
          // Grid controls take the current row suffix sGXsfl_92_idx in their name, so each row of
          // GRIDEVRESULT posts its own field. For example, with suffix "0003" the publish checkbox
          // is named EVFUNPUBLI_0003.
@@ -83,9 +68,6 @@ namespace GeneXus.Programs {
          cmbEvOFunActE.addItem("E", "Egresado", 0);
          cmbEvOFunActE.addItem("G", "Eventual", 0);
          cmbEvOFunActE.addItem("B", "Beneficiario dto", 0);
-         if ( cmbEvOFunActE.ItemCount > 0 )
-         {
-         }
          GXCCtl = "EVFEEDBACK_" + sGXsfl_92_idx ;
          chkEvFeedback.Name = GXCCtl ;
          chkEvFeedback.WebTags = "" ;
@@ -96,9 +78,6 @@ namespace GeneXus.Programs {
          cmbavEvmetodo.WebTags = "";
          cmbavEvmetodo.addItem("1", "Por objetivos", 0);
          cmbavEvmetodo.addItem("2", "Por competencias", 0);
-         if ( cmbavEvmetodo.ItemCount > 0 )
-         {
-         }
       }
 
       /// <summary>
